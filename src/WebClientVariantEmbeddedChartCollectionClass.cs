@@ -1,0 +1,49 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM collection wrapper; Item is the default member, and DispId -4 makes the collection
+    /// enumerable with foreach.
+    /// </summary>
+    [Guid("8A6C40D4-05C0-4C73-81A5-8AA1C3E906FB"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
+    [ComImport]
+    public class WebClientVariantEmbeddedChartCollectionClass : IWebClientVariantEmbeddedChartCollection, WebClientVariantEmbeddedChartCollection, IEnumerable
+    {
+        /// <summary>
+        /// The custom marshaler turns the COM IEnumVARIANT into a .NET IEnumerator.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        public virtual extern IEnumerator GetEnumerator();
+        /// <summary>
+        /// The index is passed as a VARIANT, so its type and range are checked by the COM object.
+        /// </summary>
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern WebClientVariantEmbeddedChart Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        /// <summary>
+        /// Appends a new empty chart entry and returns it for filling in.
+        /// </summary>
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern WebClientVariantEmbeddedChart Add();
+        [DispId(3)]
+        public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        /// <summary>
+        /// Removes the entry the VARIANT index selects; later items may move to new positions.
+        /// </summary>
+        [DispId(6)]
+        public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+    }
+}

@@ -1,0 +1,31 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM wrapper for one embedded chart size; its state is exchanged only as XML through these
+    /// members.
+    /// </summary>
+    [Guid("E50BFB14-DE99-4A5B-92B9-A45C9EE297EE"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport]
+    public class WebClientVariantEmbeddedChartSizeClass : IWebClientVariantEmbeddedChartSize, WebClientVariantEmbeddedChartSize
+    {
+        [DispId(1)]
+        public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        /// <summary>
+        /// Returns the schema that FromXMLFile and FromXMLString input is expected to follow.
+        /// </summary>
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+        [DispId(4)]
+        public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}
