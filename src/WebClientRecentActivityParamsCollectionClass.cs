@@ -18,6 +18,7 @@ namespace SAPbobsCOM
         /// DispId -4 is DISPID_NEWENUM; the custom marshaler turns the COM IEnumVARIANT into an
         /// IEnumerator so foreach works from .NET.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
@@ -25,20 +26,25 @@ namespace SAPbobsCOM
         /// DispId 0 makes Item the default member, so indexer syntax in late-bound callers reaches
         /// it; the index is passed as a VARIANT.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern WebClientRecentActivityParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
         /// <summary>
         /// Appends a new empty params entry and returns it for filling in.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern WebClientRecentActivityParams Add();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(3)]
         public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ToXMLString();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXMLSchema();

@@ -1,0 +1,28 @@
+namespace SAPbobsCOM
+{
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D24B2E67-CA1B-4A71-9D73-9BB2AE5DCBA3"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface ICustomsDeclaration
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D24B2E67-CA1B-4A71-9D73-9BB2AE5DCBA3"), System.Runtime.InteropServices.CoClass(typeof(CustomsDeclarationClass))]
+	public interface CustomsDeclaration : ICustomsDeclaration
+	{
+	}
+}

@@ -1,0 +1,41 @@
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+namespace SAPbobsCOM {
+  [ComImport]
+  [Guid("6C7A249F-D57D-44EF-A69D-7246B1399394")]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  [DefaultMember("Item")]
+  public interface IEDFProtocolsCollection : IEnumerable {
+    [DispId(-4)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    EDFProtocol Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    EDFProtocol Add();
+
+    [DispId(3)]
+    void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [DispId(5)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+  }
+
+  [ComImport]
+  [Guid("6C7A249F-D57D-44EF-A69D-7246B1399394")]
+  [CoClass(typeof(EDFProtocolsCollectionClass))]
+  public interface EDFProtocolsCollection : IEDFProtocolsCollection {
+  }
+}
