@@ -18,7 +18,7 @@ namespace SAPbobsCOM
 		/// value back into the caller's variable.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(2), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void SaveXML([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref string pbstrFileName);
+		public virtual extern void SaveXML([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pbstrFileName);
 
 		/// <summary>
 		/// Unlike the XML methods of the service-based objects, this returns XML of the current

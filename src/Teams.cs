@@ -10,7 +10,7 @@ namespace SAPbobsCOM
         [DispId(1)]
         void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
         [DispId(2)]
-        void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+        void SaveXML([MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
         [DispId(3)][return: MarshalAs(UnmanagedType.BStr)]
         string GetAsXML();
         [DispId(6)]

@@ -22,7 +22,7 @@ namespace SAPbobsCOM
         /// into the caller's variable.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
-        public virtual extern void SaveXML([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+        public virtual extern void SaveXML([MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
         /// <summary>
         /// The returned BSTR is converted into a managed string.
         /// </summary>

@@ -18,7 +18,7 @@ namespace ComServer
 
         string Root
         {
-            get { return GetType().Name.Substring(0, GetType().Name.Length - "Server".Length); }
+            get { return Xml.NameOf(this); }
         }
 
         public IEnumerator GetEnumerator()

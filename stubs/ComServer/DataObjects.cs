@@ -11,6 +11,9 @@ namespace ComServer
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
     public abstract class DataObject
     {
+        // The element of a record's or a key's XML that holds its key.
+        public const string Key = "Key";
+
         public XElement Element;
 
         protected DataObject()
@@ -20,7 +23,7 @@ namespace ComServer
 
         public string Root
         {
-            get { return GetType().Name.Substring(0, GetType().Name.Length - "Server".Length); }
+            get { return Xml.NameOf(this); }
         }
 
         public void ToXMLFile(string bstrFileName)

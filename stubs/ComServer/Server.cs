@@ -34,6 +34,12 @@ namespace ComServer
     {
         static readonly XNamespace xs = "http://www.w3.org/2001/XMLSchema";
 
+        // The stand-in for X is named XServer, and its XML's root is X.
+        public static string NameOf(object standIn)
+        {
+            return standIn.GetType().Name.Substring(0, standIn.GetType().Name.Length - "Server".Length);
+        }
+
         // A schema for one root element of that name and content.
         public static string Schema(string name, XElement type)
         {

@@ -16,7 +16,6 @@ namespace ComServer
         where TData : DataObject, new()
         where TParams : DataObject, new()
     {
-        public const string Key = "Key";
         readonly Type[] kinds;
         readonly Dictionary<string, XElement> records = new Dictionary<string, XElement>();
         int lastKey;
@@ -55,15 +54,15 @@ namespace ComServer
         // Stores the record under the key that its XML holds.
         protected void Store(XElement record)
         {
-            records[(string)record.Element(Key)] = new XElement(record);
+            records[(string)record.Element(DataObject.Key)] = new XElement(record);
         }
 
         protected TParams Add(object data)
         {
             XElement record = new XElement(((DataObject)data).Element);
-            record.SetElementValue(Key, ++lastKey);
+            record.SetElementValue(DataObject.Key, ++lastKey);
             Store(record);
-            return ParamsFor((string)record.Element(Key));
+            return ParamsFor((string)record.Element(DataObject.Key));
         }
 
         protected TData Get(object parameters)
@@ -79,12 +78,12 @@ namespace ComServer
 
         protected void Delete(object parameters)
         {
-            records.Remove((string)Find(parameters).Element(Key));
+            records.Remove((string)Find(parameters).Element(DataObject.Key));
         }
 
         XElement Find(object keyed)
         {
-            string key = (string)((DataObject)keyed).Element.Element(Key) ?? "";
+            string key = (string)((DataObject)keyed).Element.Element(DataObject.Key) ?? "";
             XElement record;
             if (!records.TryGetValue(key, out record))
                 throw new ArgumentException("No record has the key '" + key + "'");
@@ -94,7 +93,7 @@ namespace ComServer
         static TParams ParamsFor(string key)
         {
             TParams parameters = new TParams();
-            parameters.Element.Add(new XElement(Key, key));
+            parameters.Element.Add(new XElement(DataObject.Key, key));
             return parameters;
         }
     }
@@ -176,7 +175,7 @@ namespace ComServer
             : base(typeof(CycleCountDeterminationServer), typeof(CycleCountDeterminationParamsCollectionServer), typeof(CycleCountDeterminationParamsServer))
         {
             foreach (string code in warehouseCodes)
-                Store(new XElement(new CycleCountDeterminationServer().Root, new XElement(Key, code)));
+                Store(new XElement(new CycleCountDeterminationServer().Root, new XElement(DataObject.Key, code)));
         }
 
         public CycleCountDetermination Get(CycleCountDeterminationParams pICycleCountDeterminationParams)
