@@ -16,11 +16,6 @@ namespace ComServer
     {
         public readonly List<TItem> Items = new List<TItem>();
 
-        string Root
-        {
-            get { return Xml.NameOf(this); }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return Items.GetEnumerator();
@@ -53,12 +48,12 @@ namespace ComServer
 
         public string ToXMLString()
         {
-            return new XElement(Root, Items.Select(item => item.Element)).ToString();
+            return new XElement(Xml.NameOf(this), Items.Select(item => item.Element)).ToString();
         }
 
         public string GetXMLSchema()
         {
-            return Xml.Schema(Root, Xml.ListOf(new TItem().Root));
+            return Xml.Schema(Xml.NameOf(this), Xml.ListOf(new TItem().Root));
         }
     }
 
