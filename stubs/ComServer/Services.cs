@@ -39,7 +39,7 @@ namespace ComServer
         {
             string root = XElement.Parse(bstrXMLString).Name.LocalName;
             DataObject data = kinds.Where(kind => typeof(DataObject).IsAssignableFrom(kind))
-                .Select(kind => (DataObject)Activator.CreateInstance(kind)).FirstOrDefault(kind => kind.Root == root);
+                .Select(kind => (DataObject)Activator.CreateInstance(kind)).FirstOrDefault(candidate => candidate.Root == root);
             if (data == null)
                 throw new ArgumentException("The XML's root <" + root + "> names none of this service's data objects");
             data.FromXMLString(bstrXMLString);
