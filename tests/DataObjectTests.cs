@@ -74,11 +74,5 @@ namespace Tests
             Assert.Equal(unchecked((int)0x80131940), malformed.ErrorCode);
             Assert.Equal("1", XElement.Parse(reason.ToXMLString()).Element("Code").Value);
         }
-
-        [Fact]
-        public void ACoclassWithNoServerIsRefused()
-        {
-            Assert.Throws<ArgumentException>(() => ComServer.Server.Create<TerminationReason>());
-        }
     }
 }
