@@ -49,7 +49,7 @@ namespace Tests
 
             string xml = (string)Com.Call(collection, "ToXMLString");
             XElement written = XElement.Parse(xml);
-            Assert.Equal(Com.Root(coclass), written.Name.LocalName);
+            Assert.Equal(coclass.Name.Substring(0, coclass.Name.Length - "Class".Length), written.Name.LocalName);
             Assert.Equal(lines, written.Elements(itemRoot).Select(item => item.Value).ToArray());
             Com.Validate(xml, (string)Com.Call(collection, "GetXMLSchema"));
 

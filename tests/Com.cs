@@ -15,12 +15,6 @@ namespace Tests
             return typeof(Server).GetMethod("Create").MakeGenericMethod(coclass).Invoke(null, new object[] { new object[0] });
         }
 
-        // The root of XClass's XML is X.
-        public static string Root(Type coclass)
-        {
-            return coclass.Name.Substring(0, coclass.Name.Length - "Class".Length);
-        }
-
         public static object Call(object target, string member, params object[] args)
         {
             try

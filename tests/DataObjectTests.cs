@@ -29,10 +29,15 @@ namespace Tests
             }.Select(type => new object[] { type });
         }
 
+        static string Root(Type coclass)
+        {
+            return coclass.Name.Substring(0, coclass.Name.Length - "Class".Length);
+        }
+
         [Theory, MemberData(nameof(DataObjects))]
         public void XmlGoesRoundThroughStringFileAndSchema(Type coclass)
         {
-            string root = Com.Root(coclass);
+            string root = Root(coclass);
             XElement written = new XElement(root, new XAttribute("Version", "2"), new XElement("Code", 7), new XElement("Name", "a & b"));
             object data = Com.Create(coclass);
             Assert.IsType(coclass, data);
