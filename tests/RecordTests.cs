@@ -89,6 +89,15 @@ namespace Tests
             Assert.NotEqual(0, team.Update());
             Assert.NotEqual(0, team.Remove());
             Assert.False(team.GetByKey(key));
+
+            other.Add();
+            int first = KeyOf(other.GetAsXML());
+            Assert.True(team.GetByKey(first));
+            team.Add();
+            Assert.NotEqual(0, team.Update());
+            Assert.NotEqual(0, team.Remove());
+            Assert.True(other.GetByKey(first));
+            Assert.Equal(first, KeyOf(other.GetAsXML()));
         }
 
         [Fact]

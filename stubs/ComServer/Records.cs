@@ -9,7 +9,8 @@ using System.Xml.Linq;
 namespace ComServer
 {
     // The records of TSelf's kind are shared by every object of that kind, as the company's database would
-    // keep them. The object holds its current record; Update and Remove act on the one that GetByKey loaded.
+    // keep them. The object holds its current record; Update and Remove act on the one that GetByKey loaded,
+    // and on none once Add has stored the object as a new record.
     // Add, Update and Remove return 0, or Failed.
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
     public abstract class Record<TSelf>
@@ -60,6 +61,7 @@ namespace ComServer
             {
                 current.SetElementValue(DataObject.Key, ++lastKey);
                 records[lastKey] = new XElement(current);
+                loaded = null;
                 return 0;
             }
         }
