@@ -5,7 +5,7 @@ namespace SAPbobsCOM
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM service wrapper; Get, Update and Delete take the key in a params object, while Add and
+    /// COM service wrapper; Get and Delete take the key in a params object, while Add and
     /// Update take the full activity object.
     /// </summary>
     [Guid("12DCB57B-AA64-41AE-ACAC-4994EA621F70"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
